@@ -1,0 +1,13 @@
+namespace AnimationOrTween
+{
+	/// <summary>
+	/// Some animations seem to leave objects disabled, resulting in a catastrophic chain reaction that breaks subsequent Play() calls.
+	/// This simple enum is here to deal with that.
+	/// </summary>
+
+	public enum EnableCondition
+	{
+		DoNothing = 0,
+		EnableThenPlay = 1,
+	}
+}

@@ -1,0 +1,14 @@
+namespace Mixamo
+{
+    public enum RootMotionExtractionType
+    {
+        None,
+        Z,
+        X,
+        Y,
+        XY,
+        YZ,
+        XZ,
+        XYZ
+    }
+}

@@ -1,0 +1,10 @@
+namespace Mixamo
+{
+    public enum RootMotionRotExtractionType
+    {
+        None,
+        X,
+        Y,
+        Z
+    }
+}

@@ -1,0 +1,7 @@
+namespace Mixamo
+{
+    public enum MixamoWrapMode
+    {
+        ClampForever, Loop
+    }
+}

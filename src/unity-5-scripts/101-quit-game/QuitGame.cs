@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class QuitGame : MonoBehaviour 
+{
+    void OnButtonUp()
+    {
+        Debug.Log("QUIT");
+        Application.Quit();
+    }
+}
