@@ -13,27 +13,17 @@ if (args.Length == 0)
 FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = args[0];
 Application.quitting += () => Environment.Exit(0);
 
-GameObject header = new GameObject("Quest_Header_Text");
-header.AddComponent<UILabel>();
-GameObject text = new GameObject("Quest_Text");
-text.AddComponent<UILabel>();
-GameObject languageButton = new GameObject("Language_Button_Label");
-languageButton.AddComponent<UILabel>();
-GameObject scrollBar = new GameObject("Quest_Scroll_Bar");
-scrollBar.AddComponent<UIScrollBar>();
-GameObject window = new GameObject("Quest_Window");
+GameObject header = Make<UILabel>("Quest_Header_Text");
+GameObject text = Make<UILabel>("Quest_Text");
+GameObject languageButton = Make<UILabel>("Language_Button_Label");
+GameObject scrollBar = Make<UIScrollBar>("Quest_Scroll_Bar");
+GameObject window = Make<QuestWindowC>("Quest_Window");
 Animation animation = window.AddComponent<Animation>();
-window.AddComponent<QuestWindowC>();
-GameObject narration = new GameObject("Narration");
-narration.AddComponent<AudioSource>();
-GameObject rotateCube = new GameObject("Rotate_Cube");
-rotateCube.AddComponent<RotateSample>();
-GameObject moveCube = new GameObject("Move_Cube");
-moveCube.AddComponent<MoveSample>();
-GameObject sampleInfo = new GameObject("Sample_Info");
-sampleInfo.AddComponent<SampleInfo>();
-GameObject quitButton = new GameObject("Quit_Button");
-quitButton.AddComponent<QuitGame>();
+GameObject narration = Make<AudioSource>("Narration");
+GameObject rotateCube = Make<RotateSample>("Rotate_Cube");
+GameObject moveCube = Make<MoveSample>("Move_Cube");
+GameObject sampleInfo = Make<SampleInfo>("Sample_Info");
+GameObject quitButton = Make<QuitGame>("Quit_Button");
 GameObject[] scene = { header, text, languageButton, scrollBar, window, narration, rotateCube, moveCube, sampleInfo, quitButton };
 
 foreach (GameObject gameObject in scene)
@@ -68,3 +58,10 @@ sampleInfo.SendMessage("OnGUI");
 
 quitButton.SendMessage("OnButtonUp");
 return 1;
+
+static GameObject Make<T>(string name) where T : Component, new()
+{
+	GameObject gameObject = new GameObject(name);
+	gameObject.AddComponent<T>();
+	return gameObject;
+}
