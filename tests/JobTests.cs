@@ -42,6 +42,13 @@ public class JobTests
 		return window;
 	}
 
+	// Sets PlayMaker's language, then sends the message to the window as the UI does.
+	private static void Show(GameObject window, string language, string message)
+	{
+		FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = language;
+		window.SendMessage("QuestWindowCtrl", message);
+	}
+
 	private static string Text(string name)
 	{
 		return GameObject.Find(name).GetComponent<UILabel>().text;
@@ -51,16 +58,14 @@ public class JobTests
 	public void InfoWindowShowsThePieceInTheLanguage()
 	{
 		GameObject window = QuestWindow();
-		FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = "english";
-		window.SendMessage("QuestWindowCtrl", "open,p03");
+		Show(window, "english", "open,p03");
 		Assert.Contains("Las fauces del matadero", Text("Quest_Header_Text"));
 		Assert.StartsWith("The only way to feed the Minotaur", Text("Quest_Text"));
 		Assert.Equal("Spanish", Text("Language_Button_Label"));
 		Assert.Equal(0, GameObject.Find("Quest_Scroll_Bar").GetComponent<UIScrollBar>().scrollValue);
 		Assert.True(window.GetComponent<Animation>().IsPlaying("RPAOpen"));
 
-		FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = "spanish";
-		window.SendMessage("QuestWindowCtrl", "close,p10");
+		Show(window, "spanish", "close,p10");
 		Assert.Contains("Sacrificio ritual del Minotauro", Text("Quest_Header_Text"));
 		Assert.Equal(StringTable.spanish_p10, Text("Quest_Text"));
 		Assert.Equal("English", Text("Language_Button_Label"));
@@ -71,14 +76,12 @@ public class JobTests
 	public void InfoWindowKeepsWhatItDoesNotKnow()
 	{
 		GameObject window = QuestWindow();
-		FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = "english";
-		window.SendMessage("QuestWindowCtrl", "open,p99");
+		Show(window, "english", "open,p99");
 		Assert.Equal("", Text("Quest_Header_Text"));
 		Assert.Equal("", Text("Quest_Text"));
 
 		// Any other language shows the Spanish text, but leaves the button's label as it was.
-		FsmVariables.GlobalVariables.GetFsmString("mlanguage").Value = "french";
-		window.SendMessage("QuestWindowCtrl", "open,mito");
+		Show(window, "french", "open,mito");
 		Assert.Equal(StringTable.spanish_mito, Text("Quest_Text"));
 		Assert.Equal("Spanish", Text("Language_Button_Label"));
 	}
