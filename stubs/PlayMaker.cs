@@ -24,9 +24,3 @@ namespace HutongGames.PlayMaker
 		}
 	}
 }
-
-namespace HutongGames.PlayMaker.Actions
-{
-	// PlayMaker's actions are not used; this only holds the namespace that QuestWindowC names in a using.
-	internal static class Namespace { }
-}

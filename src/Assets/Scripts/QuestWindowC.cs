@@ -1,17 +1,16 @@
 using UnityEngine;
 using HutongGames.PlayMaker;
-using HutongGames.PlayMaker.Actions;
 
 public class QuestWindowC : MonoBehaviour
 {
-	private void QuestWindowCtrl(string str1)
+	private void QuestWindowCtrl(string message)
 	{
 		//Split Functions by "," of function argument.
-		string[] strArray = str1.Split(","[0]);
+		string[] arguments = message.Split(',');
 		//Identify the string that defines if the call is to open or close the window
-		string action = strArray[0];
+		string action = arguments[0];
 		//Identify the name of the file from where the text will be uploaded.
-		string file = strArray[1];
+		string file = arguments[1];
 		
 		//Set the title of the Title UI Label
 		UILabel title = GameObject.Find("Quest_Header_Text").GetComponent<UILabel>();   
