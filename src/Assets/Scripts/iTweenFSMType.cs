@@ -1,4 +1,4 @@
-public enum iTweenFSMType : int {
+public enum iTweenFSMType {
 	all,
 	move,
 	rotate,
